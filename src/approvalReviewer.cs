@@ -351,11 +351,6 @@ namespace TemplateForm
                 // Prepare to read a file:
                 StreamReader readFile = new StreamReader(openFile1.FileName);
 
-                // Save the new file name to a global variable:
-                saveFileName = openFile1.FileName;
-                // Later Save calls write back to this file.
-                userKnows = true;
-
                 // Count number of lines in the file and store the count in a variable:
                 lineCounter = File.ReadLines(openFile1.FileName).Count();
 
@@ -366,7 +361,7 @@ namespace TemplateForm
                 if (lineCounter > (numberOfControls * 2))
                 {
                     MessageBox.Show("Data Error.\n" +
-                        "The source file cannot exceed " + numberOfControls.ToString() + ".\n" +
+                        "The source file cannot exceed " + (numberOfControls * 2).ToString() + ".\n" +
                         "Your file has " + lineCounter.ToString() + " lines.",
                         "Data Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
@@ -378,6 +373,10 @@ namespace TemplateForm
                 }
                 else
                 {
+                    // Save the new file name to a global variable:
+                    saveFileName = openFile1.FileName;
+                    // Later Save calls write back to this file.
+                    userKnows = true;
 
                     // Clear the screen:
                     reset(sender, e);
