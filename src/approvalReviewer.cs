@@ -398,8 +398,9 @@ namespace TemplateForm
                     foreach (Control theControl in this.Controls)
                     {
                         // The file is read as pairs: an even line holds a control name and the
-                        // next line holds its value. Each control is checked against every pair.
-                        for (int arrCounter = 0; arrCounter < lineCounter; arrCounter = arrCounter + 2)
+                        // next line holds its value. Each control is checked against every pair. A
+                        // last name with no value line after it is skipped.
+                        for (int arrCounter = 0; arrCounter < lineCounter - 1; arrCounter = arrCounter + 2)
                         {
                             if (theControl is TextBox)
                                 {
@@ -442,7 +443,7 @@ namespace TemplateForm
                                 // Reset the editing check:
                                 dirtyData = false;
 
-                            } // End for (int arrCounter = 0; arrCounter < lineCounter; arrCounter += 2)
+                            } // End for (int arrCounter = 0; arrCounter < lineCounter - 1; arrCounter += 2)
 
                     } // End foreach (Control theControl in this.Controls)
 

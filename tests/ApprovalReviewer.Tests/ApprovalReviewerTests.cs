@@ -110,6 +110,14 @@ namespace TemplateForm.Tests
             Assert.Equal("Appraisal", Field("condition11TextBox").Text);
             Assert.True(((CheckBox)Field("pvMatchesCheckBox")).Checked);
             Assert.Equal(path, form.Text);
+
+            // A last name with no value line after it is skipped.
+            string odd = Path.Combine(folder, "odd.txt");
+            File.WriteAllLines(odd, new[] { "rateTextBox", "6.5", "pvTextBox" });
+            Assert.Equal(new[] { "Open" }, Dialogs.Click(form, "loadButton", odd));
+            Assert.Equal("6.5", Field("rateTextBox").Text);
+            Assert.Equal("", Field("condition11TextBox").Text);
+            Assert.Equal(odd, form.Text);
         }
 
         [Fact]
