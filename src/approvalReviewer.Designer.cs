@@ -105,7 +105,7 @@ namespace TemplateForm
             this.condition20TextBox = new System.Windows.Forms.TextBox();
             this.condition20Label = new System.Windows.Forms.Label();
             this.condition11TextBox = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.condition11Label = new System.Windows.Forms.Label();
             this.conditionNotesLabel = new System.Windows.Forms.Label();
             this.conditionNotes1Label = new System.Windows.Forms.TextBox();
             this.conditionNotes2Label = new System.Windows.Forms.TextBox();
@@ -839,15 +839,15 @@ namespace TemplateForm
             this.condition11TextBox.TabIndex = 35;
             this.condition11TextBox.TextChanged += new System.EventHandler(this.textbox_TextChanged);
             // 
-            // label1
+            // condition11Label
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(23, 626);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(31, 20);
-            this.label1.TabIndex = 6;
-            this.label1.Text = "11.";
+            this.condition11Label.AutoSize = true;
+            this.condition11Label.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.condition11Label.Location = new System.Drawing.Point(23, 626);
+            this.condition11Label.Name = "condition11Label";
+            this.condition11Label.Size = new System.Drawing.Size(31, 20);
+            this.condition11Label.TabIndex = 6;
+            this.condition11Label.Text = "11.";
             // 
             // conditionNotesLabel
             // 
@@ -1066,7 +1066,7 @@ namespace TemplateForm
             this.Controls.Add(this.condition14Label);
             this.Controls.Add(this.condition13Label);
             this.Controls.Add(this.condition12Label);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.condition11Label);
             this.Controls.Add(this.condition10Label);
             this.Controls.Add(this.condition9Label);
             this.Controls.Add(this.condition8Label);
@@ -1234,7 +1234,7 @@ namespace TemplateForm
         private TextBox condition20TextBox;
         private Label condition20Label;
         private TextBox condition11TextBox;
-        private Label label1;
+        private Label condition11Label;
         private Label conditionNotesLabel;
         private TextBox conditionNotes1Label;
         private TextBox conditionNotes2Label;
