@@ -30,7 +30,7 @@ namespace TemplateForm
             InitializeComponent();
 
             // Count how many controls are on the form. This value is used to clear form data:
-            foreach (Control control in (this).Controls)
+            foreach (Control control in this.Controls)
             {
                 // Count only those controls from which we want to collect data:
                 if (control.GetType() == typeof(TextBox) || control.GetType() == typeof(CheckBox) ||
@@ -98,7 +98,7 @@ namespace TemplateForm
         {
             // An empty name means no file has been saved or loaded since startup or the last
             // Reset.
-            if(saveFileName.ToString() == "")
+            if(saveFileName == "")
             {
                 MessageBox.Show("You have not selected a file to save your data to.\n\nPlease click the \"Save As\" button.");
             }
@@ -204,7 +204,7 @@ namespace TemplateForm
             for (int index = 0; index < userDataCounter; index++)
             {
                 // If the user is changing an existing value:
-                if ((userData[index]) == thisCheckBox.Name)
+                if (userData[index] == thisCheckBox.Name)
                 {
                     // The userData string can only accept string values so we have to convert the condition:
                     if (thisCheckBox.Checked == false)
@@ -271,11 +271,11 @@ namespace TemplateForm
                 // Only controls placed directly on the form are cleared, the same set the
                 // constructor counted.
                 if (theControl is TextBox)
-                { ((TextBox)theControl).Text = string.Empty; }
+                { theControl.Text = string.Empty; }
                 else if (theControl is CheckBox)
                 { ((CheckBox)theControl).Checked = false; }
                 else if (theControl is ComboBox)
-                { ((ComboBox)theControl).Text = ""; }
+                { theControl.Text = ""; }
             } // End foreach (Control theControl in this.Controls)
 
             // Reset defaults
@@ -382,14 +382,12 @@ namespace TemplateForm
                     reset(sender, e);
 
                     // Read data from the text file. Stop when there is no more data to read:
-                    for (int seq = 0; seq < (lineCounter); seq++)
+                    for (int seq = 0; seq < lineCounter; seq++)
                     {
 
                         // Data is being entered line by line.  Line 1 - name of fwhatever1, line 2 data in fwhatever1:
-                        string textIn = (readFile.ReadLine()).Trim();
-
                         // Store each line in the array
-                        fromFile[seq] = textIn;
+                        fromFile[seq] = readFile.ReadLine().Trim();
 
                     } // End for (int seq = 0; seq < lineCounter; seq++)
 
@@ -404,33 +402,33 @@ namespace TemplateForm
                         {
                             if (theControl is TextBox)
                                 {
-                                    if (fromFile[arrCounter] == ((TextBox)theControl).Name)
+                                    if (fromFile[arrCounter] == theControl.Name)
                                     {
-                                        ((TextBox)theControl).Text = fromFile[arrCounter + 1];
+                                        theControl.Text = fromFile[arrCounter + 1];
                                         howManyMatched = howManyMatched + 1;
-                                    } // End if (fromFile[arrCounter] == ((TextBox)theControl).Name)
+                                    } // End if (fromFile[arrCounter] == theControl.Name)
 
                                 }
 
                                 if (theControl is CheckBox)
-                                { if (fromFile[arrCounter] == ((CheckBox)theControl).Name)
+                                { if (fromFile[arrCounter] == theControl.Name)
                                     { bool tempBool;
                                     // If the value does not parse as a bool, the check box stays
                                     // unchanged but still counts as matched.
-                                    if (Boolean.TryParse((fromFile[arrCounter + 1]), out tempBool) == true)
+                                    if (Boolean.TryParse(fromFile[arrCounter + 1], out tempBool) == true)
                                     {
                                         ((CheckBox)theControl).Checked = tempBool;
                                     } // End bool.TryParse()
                                     howManyMatched = howManyMatched + 1;
-                                } // End if (fromFile[arrCounter] == ((CheckBox)theControl).Name)
+                                } // End if (fromFile[arrCounter] == theControl.Name)
                             }
 
                                 if (theControl is ComboBox)
-                                { if (fromFile[arrCounter] == ((ComboBox)theControl).Name)
+                                { if (fromFile[arrCounter] == theControl.Name)
                                     {
-                                    ((ComboBox)theControl).Text = fromFile[arrCounter + 1];
+                                    theControl.Text = fromFile[arrCounter + 1];
                                         howManyMatched = howManyMatched + 1;
-                                    } // End if (fromFile[arrCounter] == ((ComboBox)theControl).Name)
+                                    } // End if (fromFile[arrCounter] == theControl.Name)
                                 }
 
                                 // CLose the file:
