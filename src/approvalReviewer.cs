@@ -42,7 +42,7 @@ namespace TemplateForm
             // Initialize the arrays:
             userData = new string[(numberOfControls*2)];
 
-        } // End public ApprovalReviewer()
+        } // End public approvalReviewer()
 
 
 
@@ -547,5 +547,5 @@ namespace TemplateForm
 
 
 
-    } // End public partial class ApprovalReviewer : Form
+    } // End public partial class approvalReviewer : Form
 } // End namespace TemplateForm
